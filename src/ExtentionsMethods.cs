@@ -23,7 +23,7 @@ namespace Exchange.Extentions
                 // Each of the three 32-bit parts holds only one random byte, and the scale divides
                 // by a power of ten.
                 var scaled = new decimal(data[0], data[1], data[2], false, data[3]);
-                var scaledNonNegativeRange = decimal.Remainder(scaled, ++max);
+                var scaledNonNegativeRange = decimal.Remainder(scaled, max + 1);
                 var scaled2DecimalPlaces = decimal.Round(scaledNonNegativeRange, 2);
                 // Results that round to zero or reach the bound are rejected, and the loop draws
                 // again.
