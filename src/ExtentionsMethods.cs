@@ -17,7 +17,7 @@ namespace Exchange.Extentions
             do
             {
                 var data = new byte[4];
-                var rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
+                using var rng = new System.Security.Cryptography.RNGCryptoServiceProvider();
                 rng.GetBytes(data);
                 data[3] %= 29; // maximum scale for decimals
                 // Each of the three 32-bit parts holds only one random byte, and the scale divides
