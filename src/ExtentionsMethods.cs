@@ -10,7 +10,7 @@ namespace Exchange.Extentions
         /// </summary>
         public static int ToInt(this int? value)
         {
-            return Convert.ToInt32(value ?? 0);
+            return value ?? 0;
         }
         public static decimal Next(this decimal max)
         {
